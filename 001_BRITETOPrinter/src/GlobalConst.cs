@@ -149,7 +149,7 @@ namespace BRITETO.Printer
         public static string NIsButtonIDSN = "MPD2,SMP-M240,SMP-M240L,MPT-II,MPTII-LV,";
         public static string NIsbtnIDSN = "MPD2,";
 
-        public static string IsbtnRFID = "MPT8,M-8";
+        public static string IsbtnRFID = "MPT8,M-8,";
 
         //Printer series to sell
         public static string IsbtnSellPrint = "TP801,TP805,TP806,POS80A,POS80B,POS80C,DT-210,DT-230,WT-810,WT-820,SMP-R381,SMP-R385,SMP-R386,MAX80X,HKA80,STEP-5,STEP-5e,";
