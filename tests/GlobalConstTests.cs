@@ -45,5 +45,15 @@ namespace JalnoTra.Tests
 				StringAssert.Contains(Value(built[i,1]),Value(built[i,0]),built[i,0]);
 			}
 		}
+
+		[Test]
+		public void BlockPrintListsMPD2AndMLP58A()
+		{
+			// Looked up as the README shows: the model's name and the comma after it.
+			foreach(string model in new string[] { "MPD2", "MLP58A" })
+			{
+				StringAssert.Contains("," + model + ",","," + GlobalConst.NIsbtnBlockPrint,model);
+			}
+		}
 	}
 }

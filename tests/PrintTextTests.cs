@@ -99,6 +99,21 @@ namespace JalnoTra.Tests
 			Assert.AreEqual(new byte[] { 0xBC, 0xD8, 0xE0, 0x0A, 0x0A, 0x0A },Print("Мир"));
 			cmbLanguage.SelectedItem			= "Chinese Simplified";
 			Assert.AreEqual(new byte[] { 0xD6, 0xD0, 0xCE, 0xC4, 0x0A, 0x0A, 0x0A },Print("中文"));
+
+			// Each of these entries prints the letters of its own language, in the ISO charset named.
+			string[,] pages						= {
+				{ "PC850(Multilingual)", "São", "iso-8859-1" },
+				{ "PC860(Portuguese)", "São", "iso-8859-1" },
+				{ "MIK(Cyrillic/Bulgarian)", "Мир", "iso-8859-5" },
+				{ "CP755(East Europe,Latvian 2)", "Rīga", "iso-8859-4" },
+				{ "WPC775", "Rīga", "iso-8859-4" },
+				{ "WPC1257", "Rīga", "iso-8859-4" },
+			};
+			for(int i = 0; i < pages.GetLength(0); i++)
+			{
+				cmbLanguage.SelectedItem		= pages[i,0];
+				Assert.AreEqual(Encoding.GetEncoding(pages[i,2]).GetBytes(pages[i,1] + "\n\n\n"),Print(pages[i,1]),pages[i,0]);
+			}
 		}
 
 		[Test]
@@ -137,6 +152,9 @@ namespace JalnoTra.Tests
 			height.Text							= "5";
 			Raise(height,"OnLeave",EventArgs.Empty);
 			Assert.AreEqual("10",height.Text);
+			width.Text							= "12.5";
+			Raise(width,"OnLeave",EventArgs.Empty);
+			Assert.AreEqual("10",width.Text);
 
 			KeyPressEventArgs letter			= new KeyPressEventArgs('a');
 			KeyPressEventArgs digit				= new KeyPressEventArgs('7');

@@ -168,26 +168,30 @@ namespace JalnoTra
 			if(sender == txtPrintableWidth)
 			{
 				// This runs on Leave and clamps the value to the range 10 to 500, so 600 becomes
-				// "500" and 5 becomes "10". An empty box or a value containing '.' makes int.Parse
-				// throw here, and this handler has no catch.
-				if(int.Parse(txtPrintableWidth.Text.Trim()) > 500)
+				// "500" and 5 becomes "10". An empty box or a value that is no whole number, such
+				// as one containing '.', counts as 0 and becomes "10".
+				int width							= 0;
+				int.TryParse(txtPrintableWidth.Text.Trim(),out width);
+				if(width > 500)
 				{
 					txtPrintableWidth.Text				= "500";
 				}
 
-				if(int.Parse(txtPrintableWidth.Text.Trim()) < 10)
+				if(width < 10)
 				{
 					txtPrintableWidth.Text				= "10";
 				}
 			}
 			else if(sender == txtPrintableHeigh)
 			{
-				if(int.Parse(txtPrintableHeigh.Text.Trim()) > 500)
+				int height							= 0;
+				int.TryParse(txtPrintableHeigh.Text.Trim(),out height);
+				if(height > 500)
 				{
 					txtPrintableHeigh.Text				= "500";
 				}
 
-				if(int.Parse(txtPrintableHeigh.Text.Trim()) < 10)
+				if(height < 10)
 				{
 					txtPrintableHeigh.Text				= "10";
 				}
@@ -457,10 +461,10 @@ namespace JalnoTra
 					cmbLanguage.Tag = "Shift_JIS";
 					break;
 				case "PC850(Multilingual)":
-					cmbLanguage.Tag = "iso8859-3";
+					cmbLanguage.Tag = "iso8859-1";
 					break;
 				case "PC860(Portuguese)":
-					cmbLanguage.Tag = "iso8859-6";
+					cmbLanguage.Tag = "iso8859-1";
 					break;
 				case "PC863(Canadian-French)":
 					cmbLanguage.Tag = "iso8859-1";
@@ -502,7 +506,7 @@ namespace JalnoTra
 					cmbLanguage.Tag = "iso8859-6";
 					break;
 				case "WPC775":
-					cmbLanguage.Tag = "iso8859-1";
+					cmbLanguage.Tag = "iso8859-4";
 					break;
 				case "PC855(Cyrillic)":
 					cmbLanguage.Tag = "iso8859-5";
@@ -538,16 +542,16 @@ namespace JalnoTra
 					cmbLanguage.Tag = "iso8859-6";
 					break;
 				case "WPC1257":
-					cmbLanguage.Tag = "iso8859-1";
+					cmbLanguage.Tag = "iso8859-4";
 					break;
 				case "WPC1258":
 					cmbLanguage.Tag = "CP1258";
 					break;
 				case "MIK(Cyrillic/Bulgarian)":
-					cmbLanguage.Tag = "iso8859-15";
+					cmbLanguage.Tag = "iso8859-5";
 					break;
 				case "CP755(East Europe,Latvian 2)":
-					cmbLanguage.Tag = "iso8859-5";
+					cmbLanguage.Tag = "iso8859-4";
 					break;
 				case "Iran":
 					cmbLanguage.Tag = "iso8859-6";
