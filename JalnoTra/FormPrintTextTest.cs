@@ -26,9 +26,9 @@ namespace JalnoTra
 		private System.Windows.Forms.Label label5;
 
 		/// <summary>
-		/// ESC协议
+		/// TSC协议
 		/// </summary>
-		public int IsESC																		= 1;
+		public int IsTSC																		= 1;
 		private System.Windows.Forms.Label label6;
 		private System.Windows.Forms.ComboBox cmbLanguage;
 		private System.Windows.Forms.GroupBox groupBox1;
@@ -57,7 +57,7 @@ namespace JalnoTra
 			printer							= pr;
 			// printer must be set before any Print click, because btnPrint_Click dereferences it
 			// without a null check.
-			grgTSC.Visible					= IsESC == printer.TSC_Protocol;
+			grgTSC.Visible					= IsTSC == printer.TSC_Protocol;
 		}
 
 		/// <summary>
@@ -69,10 +69,10 @@ namespace JalnoTra
 		{
 			try
 			{
-				// IsESC holds 1. When the printer's TSC_Protocol differs from 1, the text goes out
+				// IsTSC holds 1. When the printer's TSC_Protocol differs from 1, the text goes out
 				// as plain text. When it equals 1, a label command script is built instead, and
 				// this matches the rule in SetPrinter that shows the size group box.
-				if(IsESC != printer.TSC_Protocol)
+				if(IsTSC != printer.TSC_Protocol)
 				{
 					// 打印
 					if(chkSelectLanguage.Checked)
